@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class logo : MonoBehaviour
 {
+    private int bidouille;
     // Use this for initialization
     void Start()
     {
